@@ -1,0 +1,31 @@
+namespace Ace.Configuration.Native.ConfigurationStreamProvider
+{
+    using System;
+    using DSharp.Attributes;
+    using global::Ace.Configuration.Sources;
+    using global::Ace.Configuration.Native.ConfigurationStreamProvider;
+    using global::System.IO;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+
+    public class FileStreamProvider : IStreamProvider
+    {
+        private readonly string filePath;
+
+        public FileStreamProvider(string filePath)
+        {
+            if (string.IsNullOrEmpty(filePath))
+            {
+                throw new Exception(EncodedStrings.FilePathRequiredMessage());
+            }
+
+            this.filePath = filePath;
+        }
+
+        public Stream GetStream()
+        {
+            var fileInfo = new FileInfo(filePath);
+            return fileInfo.Open(FileMode.Open, FileAccess.Read, FileShare.Read);
+        }
+    }
+}
