@@ -1,12 +1,7 @@
 namespace Ace.Configuration.Native.ConfigurationStreamProvider
 {
     using System;
-    using DSharp.Attributes;
-    using global::Ace.Configuration.Sources;
-    using global::Ace.Configuration.Native.ConfigurationStreamProvider;
     using global::System.IO;
-    using Newtonsoft.Json;
-    using Newtonsoft.Json.Linq;
 
     public class FileStreamProvider : IStreamProvider
     {

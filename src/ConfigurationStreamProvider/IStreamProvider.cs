@@ -1,6 +1,5 @@
 namespace Ace.Configuration.Native.ConfigurationStreamProvider
 {
-    using DSharp.Attributes;
     using global::System.IO;
 
     public interface IStreamProvider

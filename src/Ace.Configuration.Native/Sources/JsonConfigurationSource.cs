@@ -2,8 +2,6 @@ namespace Ace.Configuration.Native.Sources
 {
     using System;
     using System.Collections.Generic;
-    using System.Linq;
-    using DSharp.Attributes;
     using global::Ace.Configuration.Sources;
     using global::Ace.Configuration.Native.ConfigurationStreamProvider;
     using global::System.IO;
