@@ -95,7 +95,7 @@ namespace Ace.Configuration.Native.Sources
             // load the configuration from the stream provider
             using (Stream stream = configurationStreamProvider.GetStream())
             {
-                using (var sr = new global::System.IO.StreamReader(stream))
+                using (var sr = new StreamReader(stream))
                 {
                     using (JsonReader reader = new JsonTextReader(sr))
                     {
