@@ -6,20 +6,20 @@ namespace Ace
 
     internal class ManifestBuilder
     {
-        private readonly Dictionary<string, object> d;
+        private readonly Dictionary<string, object> manifest;
 
         public ManifestBuilder(string name, string version, object exports)
         {
-            d = new Dictionary<string, object>();
-            d[EncodedStrings.ManifestTypeKey()] = EncodedStrings.ManifestTypeValue();
-            d[EncodedStrings.LibraryKey()] = new LibraryManifestLibraryProperties(name, version);
-            d[EncodedStrings.ExportsKey()] = exports;
+            manifest = new Dictionary<string, object>();
+            manifest[EncodedStrings.ManifestTypeKey()] = EncodedStrings.ManifestTypeValue();
+            manifest[EncodedStrings.LibraryKey()] = new LibraryManifestLibraryProperties(name, version);
+            manifest[EncodedStrings.ExportsKey()] = exports;
         }
 
         [ScriptName(PreserveCase = true)]
         public Dictionary<string, object> Build()
         {
-            return d;
+            return manifest;
         }
     }
 }
