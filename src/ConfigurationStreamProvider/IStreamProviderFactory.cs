@@ -1,6 +1,5 @@
 namespace Ace.Configuration.Native.ConfigurationStreamProvider
 {
-
     public interface IStreamProviderFactory
     {
         IStreamProvider CreateProvider(string configurationFilePath);
